@@ -1,0 +1,10 @@
+namespace VMControls.RenderInterface
+{
+    public interface IROIRegister
+    {
+        /// <summary>
+        /// Flag marking the region as registered.
+        /// </summary>
+        bool IsROIRegister { get; set; }
+    }
+}
