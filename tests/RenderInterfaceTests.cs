@@ -45,22 +45,20 @@ namespace VMControls.RenderInterface.Tests
         [Fact]
         public void EachVMColorIsTheFullAlphaArgbOfItsName()
         {
-            var expected = new Dictionary<VMColors, int[]>
+            var expected = new Dictionary<VMColors, Color>
             {
-                { VMColors.Green, new[] { 0, 255, 0 } },
-                { VMColors.Red, new[] { 255, 0, 0 } },
-                { VMColors.Yellow, new[] { 255, 255, 0 } },
-                { VMColors.Blue, new[] { 0, 0, 255 } },
-                { VMColors.Black, new[] { 0, 0, 0 } },
-                { VMColors.White, new[] { 255, 255, 255 } },
+                { VMColors.Green, Color.FromArgb(255, 0, 255, 0) },
+                { VMColors.Red, Color.FromArgb(255, 255, 0, 0) },
+                { VMColors.Yellow, Color.FromArgb(255, 255, 255, 0) },
+                { VMColors.Blue, Color.FromArgb(255, 0, 0, 255) },
+                { VMColors.Black, Color.FromArgb(255, 0, 0, 0) },
+                { VMColors.White, Color.FromArgb(255, 255, 255, 255) },
             };
 
             Assert.Equal(expected.Count, Enum.GetValues(typeof(VMColors)).Length);
             foreach (VMColors member in Enum.GetValues(typeof(VMColors)))
             {
-                var color = Color.FromArgb((int)member);
-                Assert.Equal(new[] { 255, expected[member][0], expected[member][1], expected[member][2] },
-                    new int[] { color.A, color.R, color.G, color.B });
+                Assert.Equal(expected[member].ToArgb(), (int)member);
             }
         }
 
