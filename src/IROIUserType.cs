@@ -1,5 +1,3 @@
-using System;
-
 namespace VMControls.RenderInterface
 {
     public interface IROIUserType
