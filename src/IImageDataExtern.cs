@@ -5,10 +5,10 @@ namespace VMControls.RenderInterface
 {
     public interface IImageDataExtern
     {
-        void SetPixelFormat(string format);
         /// <summary>
         /// The format can be changed after construction through SetPixelFormat.
         /// </summary>
+        void SetPixelFormat(string format);
         bool NeedConvertColor { get; }
         string PixelInfoLabel { get; }
         Dictionary<string, string> PixelExtraInfo { get; }

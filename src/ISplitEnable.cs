@@ -4,10 +4,10 @@ namespace VMControls.RenderInterface
 {
     public interface ISplitEnable
     {
+        bool IsSplitEnable { get; set; }
         /// <summary>
         /// SplitFinishCommand is raised once splitting ends.
         /// </summary>
-        bool IsSplitEnable { get; set; }
         ICommand SplitFinishCommand { get; set; }
     }
 }
